@@ -1,0 +1,42 @@
+using System.IO;
+using System.Text;
+using System.Runtime.Serialization;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace NORVATEC.AIMS.ImportTool
+{
+    #region Serialization
+
+    public class Serializer
+    {
+        public string Serialize<T>(T oData)
+        {
+            using (MemoryStream oStream = new MemoryStream())
+            {
+                DataContractSerializer ser = new DataContractSerializer(typeof(T));
+                ser.WriteObject(oStream, oData);
+                // Rewind so the reader starts at the first byte written rather than at the end.
+                oStream.Seek(0, SeekOrigin.Begin);
+            
+                // The reader detects the encoding the serializer wrote, so Deserialize must decode
+                // text to matching bytes.
+                StreamReader sr = new StreamReader(oStream);
+                return sr.ReadToEnd();
+            }
+
+        }
+
+        public T Deserialize<T>(string sXml)
+        {
+            // Text is re-encoded as UTF-16; the XML reader detects this from the byte order mark.
+            using (MemoryStream oStream = new MemoryStream(Encoding.Unicode.GetBytes(sXml)))
+            {
+                DataContractSerializer ser = new DataContractSerializer(typeof(T));
+                T oData = (T)ser.ReadObject(oStream);
+                return oData;
+            }
+        }
+    }
+    #endregion
+}
