@@ -1,8 +1,4 @@
 using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Ink;
-using System.Windows.Media.Animation;
-using System.Windows.Controls.Data;
 using NORVATEC.AIMS.ImportTool;
 using NORVATEC.AIMS.ImportTool.ImportingService;
 

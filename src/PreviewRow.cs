@@ -1,10 +1,5 @@
 using System.Collections.Generic;
 using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Ink;
-using System.Windows.Media.Animation;
-using System.Windows.Controls.Data;
 using NORVATEC.AIMS.ImportTool;
 using NORVATEC.AIMS.ImportTool.ImportingService;
 

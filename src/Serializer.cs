@@ -2,7 +2,6 @@ using System.IO;
 using System.Text;
 using System.Runtime.Serialization;
 using System.Windows;
-using System.Windows.Controls;
 
 namespace NORVATEC.AIMS.ImportTool
 {
@@ -29,8 +28,8 @@ namespace NORVATEC.AIMS.ImportTool
 
         public T Deserialize<T>(string sXml)
         {
-            // Text is re-encoded as UTF-16; the XML reader detects this from the byte order mark.
-            using (MemoryStream oStream = new MemoryStream(Encoding.Unicode.GetBytes(sXml)))
+            // Text is encoded back to the UTF-8 bytes that Serialize wrote and read.
+            using (MemoryStream oStream = new MemoryStream(Encoding.UTF8.GetBytes(sXml)))
             {
                 DataContractSerializer ser = new DataContractSerializer(typeof(T));
                 T oData = (T)ser.ReadObject(oStream);

@@ -108,10 +108,10 @@ namespace NORVATEC.AIMS.ImportTool.ImportingService {
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IImporting/LoadConfiguration", ReplyAction="http://tempuri.org/IImporting/LoadConfigurationResponse")]
         System.IAsyncResult BeginLoadConfiguration(System.AsyncCallback callback, object asyncState);
         
-        NORVATEC.AIMS.ImportTool.ImportingService.ImportConfiguration EndLoadConfiguration(System.IAsyncResult result);
+        NORVATEC.AIMS.ImportTool.ConfigurationImport EndLoadConfiguration(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IImporting/SaveConfiguration", ReplyAction="http://tempuri.org/IImporting/SaveConfigurationResponse")]
-        System.IAsyncResult BeginSaveConfiguration(NORVATEC.AIMS.ImportTool.ImportingService.ImportConfiguration oConfiguration, System.AsyncCallback callback, object asyncState);
+        System.IAsyncResult BeginSaveConfiguration(NORVATEC.AIMS.ImportTool.ConfigurationImport oConfiguration, System.AsyncCallback callback, object asyncState);
         
         bool EndSaveConfiguration(System.IAsyncResult result);
         

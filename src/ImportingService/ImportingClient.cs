@@ -206,6 +206,7 @@ namespace NORVATEC.AIMS.ImportTool.ImportingService {
         public ImportingClient() {
         }
         
+#if SILVERLIGHT
         public ImportingClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -217,6 +218,7 @@ namespace NORVATEC.AIMS.ImportTool.ImportingService {
         public ImportingClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
+#endif
         
         public ImportingClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
@@ -1182,7 +1184,7 @@ namespace NORVATEC.AIMS.ImportTool.ImportingService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        ImportConfiguration IImporting.EndLoadConfiguration(System.IAsyncResult result) {
+        NORVATEC.AIMS.ImportTool.ConfigurationImport IImporting.EndLoadConfiguration(System.IAsyncResult result) {
             return base.Channel.EndLoadConfiguration(result);
         }
         
@@ -1191,7 +1193,7 @@ namespace NORVATEC.AIMS.ImportTool.ImportingService {
         }
         
         private object[] OnEndLoadConfiguration(System.IAsyncResult result) {
-            ImportConfiguration retVal = ((IImporting)(this)).EndLoadConfiguration(result);
+            NORVATEC.AIMS.ImportTool.ConfigurationImport retVal = ((IImporting)(this)).EndLoadConfiguration(result);
             return new object[] {
                     retVal};
         }
@@ -1221,7 +1223,7 @@ namespace NORVATEC.AIMS.ImportTool.ImportingService {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult IImporting.BeginSaveConfiguration(ImportConfiguration oConfiguration, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult IImporting.BeginSaveConfiguration(NORVATEC.AIMS.ImportTool.ConfigurationImport oConfiguration, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginSaveConfiguration(oConfiguration, callback, asyncState);
         }
         
@@ -1231,7 +1233,7 @@ namespace NORVATEC.AIMS.ImportTool.ImportingService {
         }
         
         private System.IAsyncResult OnBeginSaveConfiguration(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            ImportConfiguration oConfiguration = ((ImportConfiguration)(inValues[0]));
+            NORVATEC.AIMS.ImportTool.ConfigurationImport oConfiguration = ((NORVATEC.AIMS.ImportTool.ConfigurationImport)(inValues[0]));
             return ((IImporting)(this)).BeginSaveConfiguration(oConfiguration, callback, asyncState);
         }
         
@@ -1248,11 +1250,11 @@ namespace NORVATEC.AIMS.ImportTool.ImportingService {
             }
         }
         
-        public void SaveConfigurationAsync(ImportConfiguration oConfiguration) {
+        public void SaveConfigurationAsync(NORVATEC.AIMS.ImportTool.ConfigurationImport oConfiguration) {
             this.SaveConfigurationAsync(oConfiguration, null);
         }
         
-        public void SaveConfigurationAsync(ImportConfiguration oConfiguration, object userState) {
+        public void SaveConfigurationAsync(NORVATEC.AIMS.ImportTool.ConfigurationImport oConfiguration, object userState) {
             if ((this.onBeginSaveConfigurationDelegate == null)) {
                 this.onBeginSaveConfigurationDelegate = new BeginOperationDelegate(this.OnBeginSaveConfiguration);
             }
@@ -1658,13 +1660,13 @@ namespace NORVATEC.AIMS.ImportTool.ImportingService {
                 return _result;
             }
             
-            public ImportConfiguration EndLoadConfiguration(System.IAsyncResult result) {
+            public NORVATEC.AIMS.ImportTool.ConfigurationImport EndLoadConfiguration(System.IAsyncResult result) {
                 object[] _args = new object[0];
-                ImportConfiguration _result = ((ImportConfiguration)(base.EndInvoke("LoadConfiguration", _args, result)));
+                NORVATEC.AIMS.ImportTool.ConfigurationImport _result = ((NORVATEC.AIMS.ImportTool.ConfigurationImport)(base.EndInvoke("LoadConfiguration", _args, result)));
                 return _result;
             }
             
-            public System.IAsyncResult BeginSaveConfiguration(ImportConfiguration oConfiguration, System.AsyncCallback callback, object asyncState) {
+            public System.IAsyncResult BeginSaveConfiguration(NORVATEC.AIMS.ImportTool.ConfigurationImport oConfiguration, System.AsyncCallback callback, object asyncState) {
                 object[] _args = new object[1];
                 _args[0] = oConfiguration;
                 System.IAsyncResult _result = base.BeginInvoke("SaveConfiguration", _args, callback, asyncState);
