@@ -1,6 +1,6 @@
 using System;
 using System.IO;
-using System.Resources;
+using System.Windows.Resources;
 using System.Windows;
 using System.Windows.Controls;
 

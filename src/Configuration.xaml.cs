@@ -6,7 +6,6 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
-using NORVATEC.AIMS.ImportTool.ImportImages;
 
 namespace NORVATEC.AIMS.ImportTool
 {
