@@ -1,3 +1,4 @@
+// Part of the stand-in for the system's import server, not of the product (see Program.cs).
 using System.Collections.ObjectModel;
 using System.ServiceModel;
 using NORVATEC.AIMS.ImportTool;
