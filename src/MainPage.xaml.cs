@@ -279,19 +279,21 @@ namespace NORVATEC.AIMS.ImportTool
                 PreviewGrid.Columns.Add(oColumn);
             }
 
+            // The source column of each mapping line, -1 where it selected none.
+            List<string> listNames = m_oExcelFields.Select(row => row.Name).ToList();
+            List<int> listColumns = m_oView.ImportRows.Select(row => listNames.IndexOf(row.SelectedExcelField)).ToList();
             ObservableCollection<PreviewRow> oPreviewRows = new ObservableCollection<PreviewRow>();
             foreach (ResultRow oRow in m_oPreviewData)
             {
                 PreviewRow oPreviewRow = new PreviewRow();
-                oPreviewRow.Data = m_oView.ImportRows.Select(row => GetCellValue(oRow, row.SelectedExcelField)).ToList();
+                oPreviewRow.Data = listColumns.Select(iColumn => GetCellValue(oRow, iColumn)).ToList();
                 oPreviewRows.Add(oPreviewRow);
             }
             m_oView.PreviewRows = oPreviewRows;
         }
 
-        private string GetCellValue(ResultRow oRow, string sExcelField)
+        private static string GetCellValue(ResultRow oRow, int iColumn)
         {
-            int iColumn = m_oExcelFields.Select(row => row.Name).ToList().IndexOf(sExcelField);
             ResultData oCell = iColumn < 0 ? null : GetCell(oRow, "A" + iColumn);
             return oCell == null ? string.Empty : oCell.Value;
         }
