@@ -226,6 +226,10 @@ namespace ImportingServer
                     {
                         iStatus = StatusCode.Warning;
                         sDescription = string.Format("{0}: empty, '{1}' taken by default", oField.Name, oField.Default);
+                        if (oCell != null)
+                        {
+                            oCell.Value = oField.Default;
+                        }
                     }
                     else if (oField.IsRequired)
                     {

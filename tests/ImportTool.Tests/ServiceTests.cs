@@ -185,6 +185,7 @@ namespace ImportTool.Tests
             Assert.Equal("PUMP-1", oFirst.A0.Value);
             Assert.Equal(StatusCode.OK, oFirst.A0.StatusCode);
             Assert.Equal(StatusCode.Warning, oFirst.A2.StatusCode);
+            Assert.Equal("Active", oFirst.A2.Value);
             Assert.Equal(StatusCode.Warning, oFirst.Result.StatusCode);
             Assert.Equal("Insert", oFirst.Action.Value);
 
