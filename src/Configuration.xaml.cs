@@ -51,8 +51,7 @@ namespace NORVATEC.AIMS.ImportTool
                 // Make our columns readonly.
                 foreach (DataGridColumn oColumn in ConfigurationGrid.Columns)
                 {
-                    // Non-developers may edit defaults and flags but not field names. Names are
-                    // the key used by the row buttons.
+                    // Non-developers may edit defaults and flags but not field names.
                     if ((string)oColumn.Header == "Name")
                     {
                         oColumn.IsReadOnly = true;
@@ -77,7 +76,7 @@ namespace NORVATEC.AIMS.ImportTool
         }
 
         /// <summary>
-        /// The row's Delete button passes the field name as CommandParameter. Nothing is removed
+        /// The row's Delete button passes its field as CommandParameter. Nothing is removed
         /// unless the user confirms with OK.
         /// </summary>
         private void OnDeleteField(Object sender, RoutedEventArgs e)
@@ -87,12 +86,17 @@ namespace NORVATEC.AIMS.ImportTool
             ConfigurationProfile oProfile = m_oConfiguration.Profiles.SingleOrDefault(row => row.ImportType == m_oConfiguration.SelectedProfile.ImportType);
             if (oProfile != null)
             {
-                ConfigurationField oField = oProfile.Fields.SingleOrDefault(row => row.Name == (string)oButton.CommandParameter);
+                ConfigurationField oField = oProfile.Fields.SingleOrDefault(row => row == oButton.CommandParameter);
                 if (oField != null)
                 {
                     if (MessageBox.Show("Are you sure you want to delete this configuration field?", "Confirm Deletion", MessageBoxButton.OKCancel) == MessageBoxResult.OK)
                     {
                         oProfile.Fields.Remove(oField);
+                        // Close the gap, so Sequence stays each field's position for Up and Down.
+                        foreach (ConfigurationField oNextField in oProfile.Fields.Where(row => row.Sequence > oField.Sequence))
+                        {
+                            oNextField.Sequence--;
+                        }
                     }
                 }
             }
@@ -110,9 +114,8 @@ namespace NORVATEC.AIMS.ImportTool
             ConfigurationProfile oProfile = m_oConfiguration.Profiles.SingleOrDefault(row => row.ImportType == m_oConfiguration.SelectedProfile.ImportType);
             if (oProfile != null)
             {
-                // Field names act as the key. Two fields with the same name make SingleOrDefault
-                // throw, and a field without a name is never matched.
-                ConfigurationField oField = oProfile.Fields.SingleOrDefault(row => row.Name == (string)oButton.CommandParameter);
+                // The row's button passes its own field, so fields with the same name or none stay apart.
+                ConfigurationField oField = oProfile.Fields.SingleOrDefault(row => row == oButton.CommandParameter);
                 if (oField != null)
                 {
                     int iSequence = 0;
