@@ -24,8 +24,7 @@ namespace NORVATEC.AIMS.ImportTool
 
             using (var reader = new StreamReader(streamInfo.Stream))
             {
-                string result = reader.ReadToEnd();
-                Content.Text = result;
+                Content.Text = reader.ReadToEnd();
             }
         }
 

@@ -7,7 +7,7 @@ namespace NORVATEC.AIMS.ImportTool
     /// Definition of one import field: its target table and column, mapping, type, code, format,
     /// default, value and rule flags, plus the lists of choices offered for type, code and format.
     /// </summary>
-    public class ConfigurationField : System.Object
+    public class ConfigurationField
     {
         /// <summary>
         /// The string fields start as null, not empty, so any code reading them must handle null.

@@ -32,8 +32,7 @@ namespace NORVATEC.AIMS.ImportTool
             using (MemoryStream oStream = new MemoryStream(Encoding.UTF8.GetBytes(sXml)))
             {
                 DataContractSerializer ser = new DataContractSerializer(typeof(T));
-                T oData = (T)ser.ReadObject(oStream);
-                return oData;
+                return (T)ser.ReadObject(oStream);
             }
         }
     }
